@@ -103,7 +103,7 @@ namespace RenreNor.Data.Models
 
             set
             {
-                TelefonConfirmed = PhoneNumberConfirmed;
+                TelefonConfirmed = value;
             }
 
         }

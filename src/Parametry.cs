@@ -31,14 +31,12 @@ namespace RenreNor.Data.Models
 
 
 
-        /// <summary>
-        /// Email is not created here; code reading Parametry.Email must handle null.
-        /// </summary>
         public Parametry()
         {
             this.Sablony = new SablonyPar();
             this.Kontakt = new KontaktPar();
             this.Identity = new IdentityPar();
+            this.Email = new EmailPar();
             this.Captcha = new CaptchaPar();
             this.Objednavky = new ObjednavkyPar();
             this.Nastaveni = new NastaveniPar();

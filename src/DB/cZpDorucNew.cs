@@ -1,0 +1,9 @@
+namespace RenreNor.Data.Models.DB
+{
+    /// <summary>
+    /// Tabulka způsobů doručení v ESO (ZpDorucNew)
+    /// </summary>
+    public class cZpDorucNew : _BaseDB
+    {
+    }
+}
