@@ -3,6 +3,7 @@ using System.Linq;
 using RenreNor.Data.Models;
 using RenreNor.Data.Models.Synchronizace;
 using RenreNor.Data.Models.Types;
+using RenreNor.Data.Resources;
 
 // A new order for a client, filled in as the shop does, and the sync's answer to it.
 var klient = new Klienti { ID = 12, Cislo = "1012" };
@@ -31,7 +32,7 @@ foreach (var line in order.Polozky)
     Console.WriteLine($"  {line.Poradi}. {line.ZboziNazev} ({line.Typ}): {line.Mnoz} x {line.CenaJedn.Celkem} = {line.CenaCelkem.Celkem} {order.Mena.Kod}");
 foreach (var voucher in order.Vouchery)
     Console.WriteLine($"  voucher {voucher.Voucher}");
-Console.WriteLine($"Total: {order.Castky.Celkem} {order.Mena.Kod}");
+Console.WriteLine($"{Resource.cart_cartTotal}: {order.Castky.Celkem} {order.Mena.Kod}");
 
 var synced = (_soResultObjed)new _soResult { ResultCode = 0, ResultMsg = "OK" };
 Console.WriteLine($"Sync result: code {synced.ResultCode}, message {synced.ResultMsg}, orders {synced.Objed.Count}");
