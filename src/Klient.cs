@@ -79,13 +79,12 @@ namespace RenreNor.Data.Models
         {
             get
             {
-                //tady bude email, ale nesmi se domime jeste prepsat!!!
                 return Fakturacni_adresa.Email;
             }
 
             set
             {
-                Fakturacni_adresa.Email = UserName;
+                Fakturacni_adresa.Email = value;
             }
 
         }

@@ -57,6 +57,8 @@ namespace RenreNor.Data.Tests
 
             Assert.Equal("7", klient.Id);
             Assert.Equal("jan@example.cz", klient.UserName);
+            klient.UserName = "petr@example.cz";
+            Assert.Equal("petr@example.cz", klient.Fakturacni_adresa.Email);
             Assert.True(klient.TelefonConfirmed);
             klient.PhoneNumberConfirmed = false;
             Assert.False(klient.TelefonConfirmed);
