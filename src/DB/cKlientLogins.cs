@@ -19,7 +19,7 @@ namespace RenreNor.Data.Models.DB
         /// </summary>
         public int? KlientID { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.ForeignKey("KlientID")]
+        [ForeignKey("KlientID")]
         public virtual cKlient cKlient { get; set; }
     }
 }
