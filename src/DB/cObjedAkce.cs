@@ -1,4 +1,3 @@
-using RenreNor.Data.Models.DB;
 using RenreNor.Data.Models.Types;
 using System.ComponentModel.DataAnnotations.Schema;
 
